@@ -107,7 +107,7 @@ namespace Watch_It
             {
                 // Compares the whole KeyData, so F1 with Shift, Ctrl or Alt held is outside the
                 // range and gives an empty string.
-                if (((int)(e.KeyData) >= (int)(Keys.F1)) && ((int)(e.KeyData) <= (int)(Keys.F12)))
+                if ((e.KeyData >= Keys.F1) && (e.KeyData <= Keys.F12))
                 {
                     // KeyValue holds only the key code, e.g. F3 minus F1 gives index 2.
                     int index = e.KeyValue - ((int)Keys.F1);
@@ -129,7 +129,7 @@ namespace Watch_It
             string str = "";
             try
             {
-                if (((int)(e) >= (int)(Keys.F1)) && ((int)(e) <= (int)(Keys.F12)))
+                if ((e >= Keys.F1) && (e <= Keys.F12))
                 {
                     int index = ((int)e) - ((int)Keys.F1);
                     str = m_StringSet[index].TheString;
